@@ -22,5 +22,5 @@ try {
 
 static void Print (string set, Java.Lang.Object found, Java.Lang.Object[] all)
 {
-	Console.WriteLine ($"{set}: {found} of [{string.Join (", ", (object[]) all)}]");
+	Console.WriteLine ($"{set}: {found} of [{string.Join (", ", all)}]");
 }
